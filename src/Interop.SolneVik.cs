@@ -3,6 +3,7 @@ namespace SolneVik
     using System;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
+    using ModulesEnum = SolneVik.RALDEVIOModules;
 
     /// <summary>
     /// COM coclass imported by CLSID; changing the Guid breaks activation. ClassInterfaceType.None

@@ -1,6 +1,7 @@
 namespace SolneVik {
   using System;
   using System.Runtime.InteropServices;
+  using ModulesEnum = SolneVik.RALDEVIOModules;
   
   /// <summary>
   /// Dispatch-only COM interface: TypeLibType 4304 combines Hidden, Dual, Nonextensible and
