@@ -1,6 +1,7 @@
 // Stand-in for the configuration component (the CLSID of IConfigurationAdapterClass): it keeps the
-// settings and cookies that the caller sets in memory, one store a kind, and reads them back. It
-// keeps no cache, so rereadValue changes nothing.
+// settings and cookies that the caller sets in memory, one store a kind, and reads them back; a
+// setting never set reads as "", 0 or the zero COM date. It keeps no cache, so rereadValue changes
+// nothing.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -25,6 +26,8 @@ namespace SolneVik.Stubs
 
         static int ToInt(string value) => value == "" ? 0 : int.Parse(value, CultureInfo.InvariantCulture);
 
+        static DateTime ToDate(string value) => value == "" ? DateTime.FromOADate(0) : DateTime.Parse(value, CultureInfo.InvariantCulture);
+
         Dictionary<string, string> Cookies(string cookieSection)
         {
             if (!cookieSections.TryGetValue(cookieSection, out var section))
@@ -45,8 +48,7 @@ namespace SolneVik.Stubs
         public int getUserSettingInt(UserSettingEnum settingID) => ToInt(Get("", "User", settingID));
         public string getGlobalAppSetting(GlobalAppSettingEnum settingID, bool rereadValue) => Get("", "GlobalApp", settingID);
         public int getGlobalAppSettingInt(GlobalAppSettingEnum settingID) => ToInt(Get("", "GlobalApp", settingID));
-        public DateTime getGlobalAppSettingDate(GlobalAppSettingEnum settingID) =>
-            DateTime.Parse(Get("", "GlobalApp", settingID), CultureInfo.InvariantCulture);
+        public DateTime getGlobalAppSettingDate(GlobalAppSettingEnum settingID) => ToDate(Get("", "GlobalApp", settingID));
 
         public string getGlobalModuleSetting(RALDEVIOModules module, string setting, bool rereadValue) =>
             Get("", "GlobalModule", module, setting);
@@ -88,10 +90,11 @@ namespace SolneVik.Stubs
                 setCookie(cookieSection, (string)cookies.GetValue(i, 0), (string)cookies.GetValue(i, 1));
         }
 
+        /// <summary>Fills sectionData with the section's entries and returns their count, the rows of a 2-D array.</summary>
         public int getStaticDataSection(StaticDataSectionEnum sectionName, ref Array sectionData)
         {
             sectionData = StaticDataSections.TryGetValue(sectionName, out Array entries) ? (Array)entries.Clone() : new string[0];
-            return sectionData.Length;
+            return sectionData.GetLength(0);
         }
     }
 }

@@ -26,11 +26,12 @@ namespace SolneVik.Tests
             Assert.Equal(7, config.getGlobalAppSettingInt((GlobalAppSettingEnum)2));
             Assert.Equal(new DateTime(2026, 12, 14), config.getGlobalAppSettingDate((GlobalAppSettingEnum)1));
 
-            // One kind's id is not another's, and a setting never set reads as "" and 0.
+            // One kind's id is not another's, and a setting never set reads as "", 0 and the zero date.
             Assert.Equal("", config.getUserSetting((UserSettingEnum)3));
             Assert.Equal(0, config.getUserSettingInt((UserSettingEnum)3));
             Assert.Equal(0, config.getGlobalAppSettingInt((GlobalAppSettingEnum)3));
             Assert.Equal("", config.getGlobalAppSetting((GlobalAppSettingEnum)3));
+            Assert.Equal(DateTime.FromOADate(0), config.getGlobalAppSettingDate((GlobalAppSettingEnum)3));
         }
 
         [Fact]
@@ -81,6 +82,10 @@ namespace SolneVik.Tests
             Assert.Equal(new[] { "EUR", "USD", "NOK" }, data);
             Assert.Equal(0, config.getStaticDataSection((StaticDataSectionEnum)5, ref data));
             Assert.Empty(data);
+
+            // A section of code/caption pairs counts its rows.
+            ((ConfigurationAdapter)config).StaticDataSections[section] = new[,] { { "EUR", "Euro" }, { "NOK", "Krone" } };
+            Assert.Equal(2, config.getStaticDataSection(section, ref data));
         }
     }
 }
