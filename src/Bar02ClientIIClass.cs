@@ -9,7 +9,7 @@ namespace SolneVik
     /// class exactly or creation fails. ClassInterfaceType.None means calls go only through the
     /// listed interfaces.
     /// </summary>
-    [ComImport, Guid("58CC730A-EF96-4749-91BA-80F7F095C5FC"), TypeLibType((short)2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("58CC730A-EF96-4749-91BA-80F7F095C5FC"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Bar02ClientIIClass : _Bar02ClientII, Bar02ClientII
     {
         /// <summary>

@@ -6,7 +6,7 @@ namespace SolneVik
     /// <summary>
     /// Control coclass for the action toolbar; its single member refreshes the view.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short)2), Guid("BF4BA931-8044-47D6-8522-284D382A7411")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("BF4BA931-8044-47D6-8522-284D382A7411")]
     public class Bar02TbrAction01Control01IIClass : _Bar02TbrAction01Control01II, Bar02TbrAction01Control01II
     {
         /// <summary>

@@ -9,7 +9,7 @@ namespace SolneVik
     /// 0x60030000 to 0x60030004 for the same five members, and toolbar-specific handlers follow
     /// from 0x60030005.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("43CD5158-5D16-4B9A-879D-647691364CCC"), TypeLibType((short)2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("43CD5158-5D16-4B9A-879D-647691364CCC"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class Bar02TbrAction01Handler01IIClass : _Bar02TbrAction01Handler01II, Bar02TbrAction01Handler01II
     {
         /// <summary>

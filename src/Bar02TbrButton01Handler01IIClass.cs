@@ -8,7 +8,7 @@ namespace SolneVik
     /// Handler coclass for the button toolbar. The shared members keep ids 0x60030000 to
     /// 0x60030004, and the four dialog buttons take 0x60030005 to 0x60030008.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short)2), Guid("0A0B76E6-9096-4041-9C2E-A64EDA983737")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("0A0B76E6-9096-4041-9C2E-A64EDA983737")]
     public class Bar02TbrButton01Handler01IIClass : _Bar02TbrButton01Handler01II, Bar02TbrButton01Handler01II
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]

@@ -8,7 +8,7 @@ namespace SolneVik
     /// Handler coclass for the culture toolbar; its only member beyond the shared five is the apply
     /// handler at 0x60030005.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("987EE319-E176-4454-A062-88CFEA0BF313"), TypeLibType((short)2)]
+    [ComImport, ClassInterface(ClassInterfaceType.None), Guid("987EE319-E176-4454-A062-88CFEA0BF313"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class Bar02TbrCulture01Handler01IIClass : _Bar02TbrCulture01Handler01II, Bar02TbrCulture01Handler01II
     {
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60030000)]

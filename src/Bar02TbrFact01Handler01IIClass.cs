@@ -8,7 +8,7 @@ namespace SolneVik
     /// Handler coclass for the fact toolbar. After the shared five members, the add, delete,
     /// modify, view and save handlers use 0x60030005 to 0x60030009.
     /// </summary>
-    [ComImport, Guid("3D096840-A5FD-48AD-AFB1-DBB561478F0E"), TypeLibType((short)2), ClassInterface(ClassInterfaceType.None)]
+    [ComImport, Guid("3D096840-A5FD-48AD-AFB1-DBB561478F0E"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class Bar02TbrFact01Handler01IIClass : _Bar02TbrFact01Handler01II, Bar02TbrFact01Handler01II
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]

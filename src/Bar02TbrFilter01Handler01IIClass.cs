@@ -8,7 +8,7 @@ namespace SolneVik
     /// Handler coclass for the filter toolbar, which has the largest set: the shared five, then
     /// apply, add, delete, modify, save and save-as at 0x60030005 to 0x6003000A.
     /// </summary>
-    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType((short)2), Guid("8EA2A2B1-2475-428E-B9B7-CBF2A87DF0C9")]
+    [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("8EA2A2B1-2475-428E-B9B7-CBF2A87DF0C9")]
     public class Bar02TbrFilter01Handler01IIClass : _Bar02TbrFilter01Handler01II, Bar02TbrFilter01Handler01II
     {
         [DispId(0x60030000), MethodImpl(MethodImplOptions.InternalCall)]

@@ -8,10 +8,9 @@ namespace SolneVik
     /// COM coclass wrapper; the runtime creates the object by this CLSID, so the Guid must match
     /// the registered component. Each method is dispatched by its DispId, not by name or order.
     /// </summary>
-    [ClassInterface((short)0), ComImport, Guid("BD20834E-9C81-47FB-B492-57E512AA11B0"), TypeLibType((short)2)]
+    [ClassInterface(ClassInterfaceType.None), ComImport, Guid("BD20834E-9C81-47FB-B492-57E512AA11B0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class WindowStarterIIClass : _WindowStarterII, WindowStarterII
     {
-        // Methods
         [DispId(0x60030006), MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object WindowCreate([In, MarshalAs(UnmanagedType.VariantBool)] bool yes);
