@@ -6,7 +6,7 @@ namespace SolneVik.Tests
     public class AdapterTests
     {
         [Fact]
-        public void Job21_DetailContainer()
+        public void DetailContainer()
         {
             IContainerDetailBase container = Com.Create<IContainerDetailBase>();
             CSuperCollection filter = new SuperCollection();
@@ -21,7 +21,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job22_ContextChange()
+        public void ContextChange()
         {
             IContextAdapter context = Com.Create<IContextAdapter>();
             clsContextNotification notification = new ContextNotification();
@@ -32,7 +32,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job23_ContextMenus()
+        public void ContextMenus()
         {
             IContextMenuAdapter menus = Com.Create<IContextMenuAdapter>();
             menus.doContextMenu(101, 10, 20);
@@ -43,7 +43,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job24_Controls()
+        public void Controls()
         {
             IControlCreator creator = Com.Create<IControlCreator>();
             IControlNet first = creator.createControl(), second = creator.createControl();
@@ -57,7 +57,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job25_Reports()
+        public void Reports()
         {
             ICrystalReportPublisher publisher = Com.Create<ICrystalReportPublisher>();
             _IReportFilter filter = publisher.GetReportFilter();

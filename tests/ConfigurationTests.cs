@@ -9,7 +9,7 @@ namespace SolneVik.Tests
         readonly IConfigurationAdapter config = Com.Create<IConfigurationAdapter>();
 
         [Fact]
-        public void Job17_Settings()
+        public void Settings()
         {
             config.setLocalAppSetting((LocalAppSettingEnum)1, "12");
             config.setLocalAppSetting((LocalAppSettingEnum)2, "C:\\Temp");
@@ -35,7 +35,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job18_ModuleSettings()
+        public void ModuleSettings()
         {
             config.setGlobalModuleSetting(RALDEVIOModules.RALDEVIOModule_PAYMENT, "Format", "SEPA");
             config.setPersonalModuleSetting(RALDEVIOModules.RALDEVIOModule_PAYMENT, "Format", "DTAUS");
@@ -53,7 +53,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job19_Cookies()
+        public void Cookies()
         {
             config.setCookie("Grid", "Width", "640");
             Array cookies = new[,] { { "Height", "480" }, { "Title", "Payments" } };
@@ -72,7 +72,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job20_StaticDataSections()
+        public void StaticDataSections()
         {
             var section = (StaticDataSectionEnum)4;
             ((ConfigurationAdapter)config).StaticDataSections[section] = new[] { "EUR", "USD", "NOK" };

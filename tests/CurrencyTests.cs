@@ -16,7 +16,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job26_Currency()
+        public void Currency()
         {
             ICurrencyAdapter currency = Com.Create<ICurrencyAdapter>();
             currency.refreshCache();
@@ -46,7 +46,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job27_ForwardRate()
+        public void ForwardRate()
         {
             ICurrencyConversionManager manager = Com.Create<ICurrencyConversionManager>();
             Assert.Equal(11.5, manager.CalculateForwardRate("EUR", "NOK", Today, Today.AddMonths(3), 1, 1));

@@ -7,7 +7,7 @@ namespace SolneVik.Tests
     public class DialogTests
     {
         [Fact]
-        public void Job14_AddressBookDialogRun()
+        public void AddressBookDialogRun()
         {
             _AddressBookControllerII addressBook = new AddressBookController();
             Assert.Equal("DialogRun()", addressBook.DialogRun());
@@ -16,7 +16,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job15_ApplicationExitPost()
+        public void ApplicationExitPost()
         {
             _AppNfyIcoDnInVbII app = new AppNfyIcoDnInVb();
             Assert.Equal("CommandExitApplicationPost(True)", app.CommandExitApplicationPost(true));
@@ -24,7 +24,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job16_AssistantDialog()
+        public void AssistantDialog()
         {
             _Assistant03ControllerII assistant = new Assistant03Controller();
             Assert.Equal("DialogStart(True)", assistant.DialogStart(true));

@@ -9,7 +9,7 @@ namespace SolneVik.Tests
     public class ToolbarTests
     {
         [Fact]
-        public void Job01_StartToolbars()
+        public void StartToolbars()
         {
             Bar02ClientII client = Com.Create<Bar02ClientII>();
 
@@ -33,7 +33,7 @@ namespace SolneVik.Tests
             face.GetInterfaces().Single().GetMethod(member).Invoke(target, args);
 
         [Fact]
-        public void Job02_RefreshEveryToolbarsView()
+        public void RefreshEveryToolbarsView()
         {
             var controls = Toolbar("Control");
             Assert.Equal(11, controls.Length);
@@ -42,7 +42,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job03_CommonToolbarActionsOnEveryHandler()
+        public void CommonToolbarActionsOnEveryHandler()
         {
             var handlers = Toolbar("Handler");
             Assert.Equal(11, handlers.Length);
@@ -63,7 +63,7 @@ namespace SolneVik.Tests
             Assert.Equal<object>(members.Split(' ').Select(m => m + "ClickHandler()"), results);
 
         [Fact]
-        public void Job04_DialogButtons()
+        public void DialogButtons()
         {
             var h = Com.Create<Bar02TbrButton01Handler01II>();
             AssertLines("ButtonOk ButtonApply ButtonCancel ButtonClose",
@@ -71,13 +71,13 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job05_CultureApply()
+        public void CultureApply()
         {
             AssertLines("CultureApply", Com.Create<Bar02TbrCulture01Handler01II>().CultureApplyClickHandler());
         }
 
         [Fact]
-        public void Job06_Facts()
+        public void Facts()
         {
             var h = Com.Create<Bar02TbrFact01Handler01II>();
             AssertLines("FactAdd FactDelete FactModify FactView FactSave",
@@ -85,7 +85,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job07_Filters()
+        public void Filters()
         {
             var h = Com.Create<Bar02TbrFilter01Handler01II>();
             AssertLines("FilterApply FilterAdd FilterDelete FilterModify FilterSave FilterSaveAs",
@@ -94,7 +94,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job08_FindAndReplace()
+        public void FindAndReplace()
         {
             var h = Com.Create<Bar02TbrFind01Handler01II>();
             AssertLines("FindPrevious FindNext FindAll ReplacePrevious ReplaceNext ReplaceAll",
@@ -103,7 +103,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job09_OlapLayout()
+        public void OlapLayout()
         {
             var h = Com.Create<Bar02TbrOlap01Handler01II>();
             AssertLines("LayoutApply LayoutAdd LayoutDelete LayoutModify LayoutSave LayoutMeasure LayoutFact",
@@ -112,7 +112,7 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job10_Paging()
+        public void Paging()
         {
             var h = Com.Create<Bar02TbrPage01Handler01II>();
             AssertLines("PageApply PagePrevious PageNext PageFirst PageLast",
@@ -120,14 +120,14 @@ namespace SolneVik.Tests
         }
 
         [Fact]
-        public void Job11_Search()
+        public void Search()
         {
             var h = Com.Create<Bar02TbrSearch01Handler01II>();
             AssertLines("SearchAdd SearchSwitch", h.SearchAddClickHandler(), h.SearchSwitchClickHandler());
         }
 
         [Fact]
-        public void Job12_Zoom()
+        public void Zoom()
         {
             var h = Com.Create<Bar02TbrZoom01Handler01II>();
             AssertLines("ZoomApply ZoomMinus ZoomPlus", h.ZoomApplyClickHandler(), h.ZoomMinusClickHandler(), h.ZoomPlusClickHandler());

@@ -7,7 +7,7 @@ namespace SolneVik.Tests
     public class WindowTests
     {
         [Fact]
-        public void Job13_Windows()
+        public void Windows()
         {
             WindowStarterII w = Com.Create<WindowStarterII>();
             const string members = "WindowCreate WindowShow WindowProperty WindowPlacementDeserialize BaringSupport BaringDeserialize "
